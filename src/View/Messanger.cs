@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace View
+{
+	public interface Messanger
+	{
+		void ShowMessageTimes (float seconds);
+	}
+}
