@@ -63,7 +63,7 @@ public class SharedTypesTests
         }
         var lastStatus = Enum.GetValues<PackageApplyStatus>()
             .Where(status => status != PackageApplyStatus.NumberOfApplyStatus).Max();
-        Assert.Equal(lastStatus + 1, PackageApplyStatus.NumberOfApplyStatus);
+        Assert.Equal(PackageApplyStatus.NumberOfApplyStatus, lastStatus + 1);
         Assert.Equal(45, (int)PackageApplyStatus.NumberOfApplyStatus);
     }
 
